@@ -1,0 +1,13 @@
+namespace GALREVAN.ProjectManagement.Models
+{
+    public class PmTaskExtendPropertyPatchRequestModel
+    {
+        public Guid Id { get; set; }
+        public Guid TaskId { get; set; }
+        public int? ChildrenTaskDone { get; set; }
+        public int? ChildrenTaskCount { get; set; }
+        public int? CommentCount { get; set; }
+        public int? WorklogRecordCount { get; set; }
+        public int? WorklogTimeSpent { get; set; }
+    }
+}

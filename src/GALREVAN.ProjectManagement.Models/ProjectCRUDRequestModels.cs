@@ -1,0 +1,7 @@
+namespace GALREVAN.ProjectManagement.Models
+{
+    public class ProjectPatchRequestModel : PmPatchUpdateRequestBaseModel
+    {
+        public virtual Guid? ProjectTemplateId { get; set; }
+    }
+}

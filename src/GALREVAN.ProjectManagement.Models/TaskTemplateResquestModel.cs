@@ -1,0 +1,4 @@
+namespace GALREVAN.ProjectManagement.Models
+{
+    public class TaskTemplateResquestModel: TemplateBaseModel  { }
+}
