@@ -1,0 +1,10 @@
+namespace GALREVAN.ProjectManagement.Entities.Enums
+{
+    public enum PriorityEnums { }
+
+    public enum PmStatusEnums { }
+
+    public enum PmStatusByDateEnums { }
+
+    public enum RelationTypeEnums { }
+}
