@@ -1,6 +1,5 @@
 using GALREVAN.Framework.Entities;
 using GALREVAN.Framework.Entities.Enums;
-using GALREVAN.ProjectManagement.Models;
 
 namespace GALREVAN.ProjectManagement.Models.Tests
 {
