@@ -84,7 +84,7 @@ namespace GALREVAN.ProjectManagement.Models
         
 
         /// <summary>
-        /// Object type someList's this project/task/folder belong to
+        /// Object type this project/task/folder belongs to
         /// Such as a project could be belong to one of project object instances
         /// </summary>
         public Guid? ParentApplicationId { get; set; }
